@@ -12,6 +12,7 @@ namespace RadEditorWebPart.VisualWebPart1
     public partial class VisualWebPart1 : WebPart
     {
         private readonly string _ascxPath = @"~/_CONTROLTEMPLATES/RadEditorWebPart/RadEditorVisualWebPart1/VisualWebPart1UserControl.ascx";
+        private RadSpell spell1;
 
         public VisualWebPart1()
         {
