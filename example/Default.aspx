@@ -1,16 +1,14 @@
 <%@ Page Language="C#" %>
 <%@ Register TagPrefix="wp" Namespace="RadEditorWebPart.VisualWebPart1" Assembly="RadEditorWebPart" %>
 <script runat="server">
-// Does SharePoint's part: the PlaceHolder "zone" hosts the web part. Mono's System.Web has no web
-// part manager or zone, and its WebPart.Direction throws NotImplementedException, so the part can't
-// render itself as a Panel; the zone renders the part's children in its place (they stand in
-// Control.Controls, which Mono's Part.Controls hides).
+// Does SharePoint's part: the PlaceHolder "zone" hosts the web part. Mono's WebPart.Direction throws
+// NotImplementedException, so the zone renders the part's children in its place; they stand in
+// Control.Controls, which Mono's Part.Controls hides.
 void Page_Init(object sender, EventArgs e)
 {
-    Control host = part;
     zone.SetRenderMethodDelegate(delegate(HtmlTextWriter writer, Control container)
     {
-        foreach (Control child in host.Controls)
+        foreach (Control child in ((Control)part).Controls)
             child.RenderControl(writer);
     });
 }

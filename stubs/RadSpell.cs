@@ -1,5 +1,11 @@
-// Stand-in for Telerik's RadSpell control (Telerik.Web.UI), which no package registry serves: it
-// renders the "Spell Check" button for the control named by ControlToCheck.
+// Stand-in for Telerik's RadSpell: its button posts back, then marks beside it each word of
+// ControlToCheck that no word list in the DictionaryPath folder holds.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Text.RegularExpressions;
+using System.Web;
 using System.Web.UI;
 
 namespace Telerik.Web.UI
@@ -13,7 +19,21 @@ namespace Telerik.Web.UI
 
         protected override void Render(HtmlTextWriter writer)
         {
-            writer.Write("<input type=\"submit\" name=\"{0}\" value=\"Spell Check\" />", this.UniqueID);
+            writer.Write("<input type=\"submit\" name=\"{0}\" value=\"Spell Check\" />", UniqueID);
+            if (Page.Request.Form[UniqueID] == null)
+            {
+                return;
+            }
+            string[] files = Directory.GetFiles(Page.Server.MapPath(DictionaryPath));
+            HashSet<string> words = new HashSet<string>(files.SelectMany(File.ReadLines), StringComparer.OrdinalIgnoreCase);
+            string text = ((ITextControl)NamingContainer.FindControl(ControlToCheck)).Text;
+            foreach (Match word in Regex.Matches(text, @"\p{L}+('\p{L}+)*"))
+            {
+                if (!words.Contains(word.Value))
+                {
+                    writer.Write("<mark>{0}</mark>", HttpUtility.HtmlEncode(word.Value));
+                }
+            }
         }
     }
 }
