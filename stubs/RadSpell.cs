@@ -31,7 +31,7 @@ namespace Telerik.Web.UI
             {
                 if (!words.Contains(word.Value))
                 {
-                    writer.Write("<mark>{0}</mark>", HttpUtility.HtmlEncode(word.Value));
+                    writer.Write(" <mark>{0}</mark>", HttpUtility.HtmlEncode(word.Value));
                 }
             }
         }
