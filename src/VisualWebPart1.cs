@@ -34,7 +34,7 @@ namespace RadEditorWebPart.VisualWebPart1
 			
 			// The checker is created after the script manager so that it renders later within the
 			// controls of this part.
-			this.spell1 = new global::Telerik.Web.UI.RadSpell();
+			this.spell1 = new RadSpell();
 
 			this.spell1.ID = "RadEditor1";
 
